@@ -1,0 +1,21 @@
+using System;
+
+namespace LSP_Violacao
+{
+    class Quadrado : Retangulo
+    {
+        public override Double Altura
+        {
+            // Writing either side writes both, keeping Altura equal to Largura.
+            set { base.Altura = base.Largura = value; }
+            get { return base.Altura; }
+        }
+
+        public override Double Largura
+        {
+            set { base.Altura = base.Largura = value; }
+            // Reads base.Altura, which always equals Largura after any set.
+            get { return base.Altura; }
+        }
+    }
+}
