@@ -4,10 +4,10 @@ namespace LSP_Violacao
 {
     class Retangulo
     {
-        private Double a, b;
-        public virtual Double Largura { get { return a; } set { a = value; } }
+        private Double largura, altura;
+        public virtual Double Largura { get { return largura; } set { largura = value; } }
 
-        public virtual Double Altura { get { return b; } set { b = value; } }
+        public virtual Double Altura { get { return altura; } set { altura = value; } }
 
         /// <summary>
         /// Assumes Altura and Largura vary independently; with 5 and 4 this gives 20.
