@@ -14,8 +14,7 @@ namespace LSP_Violacao
         public override Double Largura
         {
             set { base.Altura = base.Largura = value; }
-            // Reads base.Altura, which always equals Largura after any set.
-            get { return base.Altura; }
+            get { return base.Largura; }
         }
     }
 }
